@@ -1,0 +1,95 @@
+namespace SelnoBex
+{
+    using System;
+    using System.IO;
+    using System.Net;
+    using System.Net.Security;
+    using System.Security.Cryptography;
+    using System.Security.Cryptography.X509Certificates;
+    using System.Text;
+
+    /// <summary>
+    /// Reports a detected cheat for one user and match, and looks up hashes against built-in
+    /// tables.
+    /// </summary>
+    internal class __Cheaty_csgo
+    {
+        public string user_id;
+        public string zapas;
+        public string typ;
+        public __Match_csgo csgo;
+
+        public static bool ValidateServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
+        {
+            // Accepts the server certificate only when the platform found no name, chain or
+            // availability errors.
+            return sslPolicyErrors == SslPolicyErrors.None;
+        }
+
+        /// <summary>
+        /// Every failure is swallowed, so reporting never throws to the caller and gives no sign of
+        /// failure.
+        /// </summary>
+        public void Send_Cheat(string cheat)
+        {
+            try
+            {
+                HttpWebRequest webRequest = (HttpWebRequest) WebRequest.Create("https://www.anticheat-server.example/anti_cheat/klient/match/Send_Cheat_csgo.php?user_id=" + this.user_id);
+                ((WebRequest) webRequest).Proxy = (IWebProxy) null;
+                ((WebRequest) webRequest).ContentType = "application/x-www-form-urlencoded";
+                ((WebRequest) webRequest).Credentials = (ICredentials) CredentialCache.DefaultCredentials;
+                ((WebRequest) webRequest).Method = "POST";
+                // Only the cheat text is escaped; zapas and typ are sent as they stand.
+                string s = "zapas=" + this.zapas + "&typ=" + this.typ + "&cheat=" + Uri.EscapeUriString(cheat);
+                byte[] bytes = new UTF8Encoding().GetBytes(s);
+                ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback) Delegate.Combine((Delegate) ServicePointManager.ServerCertificateValidationCallback, (Delegate) new RemoteCertificateValidationCallback(ValidateServerCertificate));
+                Stream requestStream = ((WebRequest) webRequest).GetRequestStream();
+                try
+                {
+                    requestStream.Write(bytes, 0, bytes.Length);
+                }
+                finally
+                {
+                    if (requestStream != null)
+                    {
+                        ((IDisposable) requestStream).Dispose();
+                    }
+                }
+                // The response is read to complete the request; its body is ignored.
+                new StreamReader(((HttpWebResponse) ((WebRequest) webRequest).GetResponse()).GetResponseStream()).ReadToEnd();
+            }
+            catch
+            {
+            }
+        }
+
+        public bool Check_NoHash(string hash)
+        {
+            string[] s = new string[1];
+            s[0] = "";
+            // Returns true only for an exact, case-sensitive match.
+            if (Array.FindIndex<string>(s, item => item == hash) == -1)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        public string GetGlobalCheats(string md5)
+        {
+            string result = "";
+            string[] strs = new string[455];
+            strs[0] = "19ab47e552fe01905b5923a95c8a07ec";
+            string[] names = new string[455];
+            names[0] = "Steam Hack";
+            // The index into strs selects the name at the same index; a miss returns an empty
+            // string.
+            int num = Array.FindIndex<string>(strs, item => item == md5);
+            if (num != -1)
+            {
+                result = names[num];
+            }
+            return result;
+        }
+    }
+}
