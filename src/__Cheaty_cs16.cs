@@ -640,7 +640,7 @@ namespace SelnoBex
                 try
                 {
                     String md5 = GetMD5Hash(File.ReadAllBytes(f.FullName));
-                    String check = Check_Opengl32(md5);
+                    String check = Check_Framework(md5);
                     if (!String.IsNullOrEmpty(check))
                     {
                         String message_name = "HL Framework";
