@@ -39,11 +39,12 @@ namespace SelnoBex
             Procesy.Enabled = true;
             Knihovny.Enabled = true;
             RegistryKey regkey = Registry.CurrentUser.OpenSubKey("Software\\Valve\\Steam", false);
-            if (regkey == null || regkey.GetValue("ModInstallPath") == null) return;
+            Object slozka = regkey == null ? null : regkey.GetValue("ModInstallPath");
+            if (slozka == null) return;
             // A folder that cannot be listed throws; the file check is then skipped.
             try
             {
-                Cheaty.Zkontroluj_Soubory(regkey.GetValue("ModInstallPath").ToString(), check_awp);
+                Cheaty.Zkontroluj_Soubory(slozka.ToString(), check_awp);
             }
             catch { }
         }
