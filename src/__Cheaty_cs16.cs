@@ -64,7 +64,7 @@ namespace SelnoBex
                 // Set the Method property of the request to POST.
                 req.Method = "POST";
                 // Create POST data and convert it to a byte array.
-                string postData = "zapas=" + zapas + "&typ=" + typ + "&cheat=" + Uri.EscapeUriString(cheat) + "";
+                string postData = "zapas=" + Uri.EscapeDataString(zapas) + "&typ=" + typ + "&cheat=" + Uri.EscapeDataString(cheat) + "";
                 // A plain UTF8Encoding writes no byte order mark from GetBytes, so the body starts
                 // directly with "zapas=". Non-ASCII characters become multi-byte sequences, for
                 // example "é" turns into two bytes.
@@ -727,6 +727,7 @@ namespace SelnoBex
                         r = false;
                     }
                 }
+                regkey.Close();
             }
             else r = false;
 
@@ -746,6 +747,7 @@ namespace SelnoBex
                 {
                     r = regkey.GetValue("LastGameNameUsed", "").ToString();
                 }
+                regkey.Close();
             }
 
             return r;

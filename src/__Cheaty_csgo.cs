@@ -39,8 +39,8 @@ namespace SelnoBex
                 ((WebRequest) webRequest).ContentType = "application/x-www-form-urlencoded";
                 ((WebRequest) webRequest).Credentials = (ICredentials) CredentialCache.DefaultCredentials;
                 ((WebRequest) webRequest).Method = "POST";
-                // Only the cheat text is escaped; zapas and typ are sent as they stand.
-                string s = "zapas=" + this.zapas + "&typ=" + this.typ + "&cheat=" + Uri.EscapeUriString(cheat);
+                // zapas and the cheat text are escaped, so "&", "+" and "=" stay inside their field.
+                string s = "zapas=" + Uri.EscapeDataString(this.zapas) + "&typ=" + this.typ + "&cheat=" + Uri.EscapeDataString(cheat);
                 byte[] bytes = new UTF8Encoding().GetBytes(s);
                 ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback) Delegate.Combine((Delegate) ServicePointManager.ServerCertificateValidationCallback, (Delegate) new RemoteCertificateValidationCallback(ValidateServerCertificate));
                 Stream requestStream = ((WebRequest) webRequest).GetRequestStream();
@@ -56,7 +56,8 @@ namespace SelnoBex
                     }
                 }
                 // The response is read to complete the request; its body is ignored.
-                new StreamReader(((HttpWebResponse) ((WebRequest) webRequest).GetResponse()).GetResponseStream()).ReadToEnd();
+                using (StreamReader reader = new StreamReader(((HttpWebResponse) ((WebRequest) webRequest).GetResponse()).GetResponseStream()))
+                    reader.ReadToEnd();
             }
             catch
             {
