@@ -35,28 +35,20 @@ namespace SelnoBex
             try
             {
                 HttpWebRequest webRequest = (HttpWebRequest) WebRequest.Create("https://www.anticheat-server.example/anti_cheat/klient/match/Send_Cheat_csgo.php?user_id=" + this.user_id);
-                ((WebRequest) webRequest).Proxy = (IWebProxy) null;
-                ((WebRequest) webRequest).ContentType = "application/x-www-form-urlencoded";
-                ((WebRequest) webRequest).Credentials = (ICredentials) CredentialCache.DefaultCredentials;
-                ((WebRequest) webRequest).Method = "POST";
+                webRequest.Proxy = null;
+                webRequest.ContentType = "application/x-www-form-urlencoded";
+                webRequest.Credentials = CredentialCache.DefaultCredentials;
+                webRequest.Method = "POST";
                 // zapas and the cheat text are escaped, so "&", "+" and "=" stay inside their field.
                 string s = "zapas=" + Uri.EscapeDataString(this.zapas) + "&typ=" + this.typ + "&cheat=" + Uri.EscapeDataString(cheat);
                 byte[] bytes = new UTF8Encoding().GetBytes(s);
-                ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback) Delegate.Combine((Delegate) ServicePointManager.ServerCertificateValidationCallback, (Delegate) new RemoteCertificateValidationCallback(ValidateServerCertificate));
-                Stream requestStream = ((WebRequest) webRequest).GetRequestStream();
-                try
+                ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(ValidateServerCertificate);
+                using (Stream requestStream = webRequest.GetRequestStream())
                 {
                     requestStream.Write(bytes, 0, bytes.Length);
                 }
-                finally
-                {
-                    if (requestStream != null)
-                    {
-                        ((IDisposable) requestStream).Dispose();
-                    }
-                }
                 // The response is read to complete the request; its body is ignored.
-                using (StreamReader reader = new StreamReader(((HttpWebResponse) ((WebRequest) webRequest).GetResponse()).GetResponseStream()))
+                using (StreamReader reader = new StreamReader(webRequest.GetResponse().GetResponseStream()))
                     reader.ReadToEnd();
             }
             catch
