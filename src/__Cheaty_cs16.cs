@@ -630,12 +630,12 @@ namespace SelnoBex
                 catch { }
             }
 
-            List<FileInfo> aslNalezeno = new List<FileInfo>();
+            List<FileInfo> asiNalezeno = new List<FileInfo>();
             // With a three-character extension pattern, GetFiles also returns files whose
             // extension only begins with "asi". For example "x.asix" is included as well as
             // "x.asi".
-            aslNalezeno = Najdi_subory(path, "*.asi");
-            foreach (FileInfo f in aslNalezeno)
+            asiNalezeno = Najdi_subory(path, "*.asi");
+            foreach (FileInfo f in asiNalezeno)
             {
                 try
                 {
@@ -840,17 +840,17 @@ namespace SelnoBex
         }
         /// <summary>
         /// Collects every file under cesta, including cesta itself, whose name matches the pattern
-        /// soubor2. Any folder that cannot be listed throws out of the whole search, and no partial
+        /// vzor. Any folder that cannot be listed throws out of the whole search, and no partial
         /// list is returned.
         /// </summary>
-        public List<FileInfo> Najdi_subory(String cesta, String soubor2)
+        public List<FileInfo> Najdi_subory(String cesta, String vzor)
         {
             DirectoryInfo zlozka = null;
 
             List<FileInfo> subory = new List<FileInfo>();
 
             zlozka = new DirectoryInfo(cesta);
-            Spracuj_zlozku(zlozka, subory, soubor2);
+            Spracuj_zlozku(zlozka, subory, vzor);
             return subory;
         }
         /// <summary>
@@ -858,24 +858,24 @@ namespace SelnoBex
         /// subfolders, so the list order follows the folder tree. The recursion depth equals the
         /// folder nesting depth.
         /// </summary>
-        public void Spracuj_zlozku(DirectoryInfo zlozka, List<FileInfo> subory, String necox)
+        public void Spracuj_zlozku(DirectoryInfo zlozka, List<FileInfo> subory, String vzor)
         {
-            Spracuj_subory(zlozka, subory, necox);
+            Spracuj_subory(zlozka, subory, vzor);
 
             // There is no try here. An UnauthorizedAccessException from any subfolder ends the
             // entire walk, not just that branch.
             DirectoryInfo[] podzlozky = zlozka.GetDirectories();
             foreach (DirectoryInfo podzlozka in podzlozky)
             {
-                Spracuj_zlozku(podzlozka, subory, necox);
+                Spracuj_zlozku(podzlozka, subory, vzor);
             }
         }
 
-        public void Spracuj_subory(DirectoryInfo zlozka, List<FileInfo> subory, String cojavim)
+        public void Spracuj_subory(DirectoryInfo zlozka, List<FileInfo> subory, String vzor)
         {
             // The pattern is applied to this folder only. The recursion in Spracuj_zlozku is what
             // covers the subfolders.
-            FileInfo[] fajly = zlozka.GetFiles(cojavim);
+            FileInfo[] fajly = zlozka.GetFiles(vzor);
             foreach (FileInfo fajl in fajly)
             {
                 subory.Add(fajl);
