@@ -64,7 +64,7 @@ namespace SelnoBex
                 // Set the Method property of the request to POST.
                 req.Method = "POST";
                 // Create POST data and convert it to a byte array.
-                string postData = "zapas=" + Uri.EscapeDataString(zapas) + "&typ=" + typ + "&cheat=" + Uri.EscapeDataString(cheat) + "";
+                string postData = "zapas=" + Uri.EscapeDataString(zapas) + "&typ=" + typ + "&cheat=" + Uri.EscapeDataString(cheat);
                 // A plain UTF8Encoding writes no byte order mark from GetBytes, so the body starts
                 // directly with "zapas=". Non-ASCII characters become multi-byte sequences, for
                 // example "é" turns into two bytes.
@@ -597,10 +597,9 @@ namespace SelnoBex
         /// </summary>
         public void Zkontroluj_Soubory(string path, bool check_awp = true)
         {
-            List<FileInfo> opengl32Nalezeno = new List<FileInfo>();
             // Matching against the file name is case-insensitive on Windows, so OPENGL32.DLL in
             // any folder is also found.
-            opengl32Nalezeno = Najdi_subory(path, "opengl32.dll");
+            List<FileInfo> opengl32Nalezeno = Najdi_subory(path, "opengl32.dll");
             foreach (FileInfo f in opengl32Nalezeno)
             {
                 // Errors are caught per file, so a locked or unreadable file is skipped and the
@@ -630,11 +629,10 @@ namespace SelnoBex
                 catch { }
             }
 
-            List<FileInfo> asiNalezeno = new List<FileInfo>();
             // With a three-character extension pattern, GetFiles also returns files whose
             // extension only begins with "asi". For example "x.asix" is included as well as
             // "x.asi".
-            asiNalezeno = Najdi_subory(path, "*.asi");
+            List<FileInfo> asiNalezeno = Najdi_subory(path, "*.asi");
             foreach (FileInfo f in asiNalezeno)
             {
                 try
@@ -718,14 +716,12 @@ namespace SelnoBex
             RegistryKey regkey = Registry.CurrentUser.OpenSubKey("Software\\Valve\\Half-Life\\Settings", false);
             if (regkey != null)
             {
+                // ToString turns a DWORD value into its decimal text, which is why it can be
+                // compared against the string "16".
+                string bit = regkey.GetValue("ScreenBPP", "16").ToString();
+                if (bit == "16")
                 {
-                    // ToString turns a DWORD value into its decimal text, which is why it can be
-                    // compared against the string "16".
-                    string bit = regkey.GetValue("ScreenBPP", "16").ToString();
-                    if (bit == "16")
-                    {
-                        r = false;
-                    }
+                    r = false;
                 }
                 regkey.Close();
             }
@@ -744,9 +740,7 @@ namespace SelnoBex
             RegistryKey regkey = Registry.CurrentUser.OpenSubKey("Software\\Valve\\Steam", false);
             if (regkey != null)
             {
-                {
-                    r = regkey.GetValue("LastGameNameUsed", "").ToString();
-                }
+                r = regkey.GetValue("LastGameNameUsed", "").ToString();
                 regkey.Close();
             }
 
@@ -812,21 +806,19 @@ namespace SelnoBex
         {
             MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
 
-            byte[] data = input;
             // ComputeHash throws ArgumentNullException for a null array. An empty array is valid
             // and still yields a 16-byte digest.
-            data = md5.ComputeHash(data);
+            byte[] data = md5.ComputeHash(input);
 
             StringBuilder sb = new StringBuilder();
             foreach (Byte hodnota in data)
             {
                 // The "x2" format pads to two digits, so leading zeros are kept and the result is
                 // always exactly 32 characters.
-                sb.Append(hodnota.ToString("x2").ToLower());
+                sb.Append(hodnota.ToString("x2"));
             }
-            string md5s = sb.ToString();
 
-            return md5s;
+            return sb.ToString();
         }
         /// <summary>
         /// Returns the display name for a known hash, or "" when it is unknown. A null md5 makes
@@ -845,11 +837,9 @@ namespace SelnoBex
         /// </summary>
         public List<FileInfo> Najdi_subory(String cesta, String vzor)
         {
-            DirectoryInfo zlozka = null;
-
             List<FileInfo> subory = new List<FileInfo>();
 
-            zlozka = new DirectoryInfo(cesta);
+            DirectoryInfo zlozka = new DirectoryInfo(cesta);
             Spracuj_zlozku(zlozka, subory, vzor);
             return subory;
         }
