@@ -31,8 +31,8 @@ namespace SelnoBex
                 Last_Session = wb.DocumentTitle;
                 
                 // Titles shorter than the six-character prefix give "" and match no case.
-                string tmp = wb.DocumentTitle.Length >= 6 ? wb.DocumentTitle.Substring(0, 6) : "";
-                switch (tmp)
+                string predpona = wb.DocumentTitle.Length >= 6 ? wb.DocumentTitle.Substring(0, 6) : "";
+                switch (predpona)
                 {
                     case "hledat":
                         {
@@ -47,7 +47,7 @@ namespace SelnoBex
                         } break;
                     case "pridat":
                         {
-                            string tmp_pp = wb.DocumentTitle.Substring(6, wb.DocumentTitle.Length - 6);
+                            string klan = wb.DocumentTitle.Substring(6, wb.DocumentTitle.Length - 6);
                             // A window with this caption already open means a second dialog is not
                             // created.
                             int pouze_jedno_okno = Zakladni_Form.FindWindow(null, "Přidat přítele");
@@ -55,7 +55,7 @@ namespace SelnoBex
                             {
                                 Zakladni_Form.PP = new Pridat_Pritele();
                                 Zakladni_Form.PP.Owner = Zakladni_Form;
-                                Zakladni_Form.PP.Klan = tmp_pp;
+                                Zakladni_Form.PP.Klan = klan;
                                 Zakladni_Form.PP.user_id = Zakladni_Form.user_id;
                                 Zakladni_Form.PP.Special_Token = Zakladni_Form.Special_Token;
                                 Zakladni_Form.PP.Show();
