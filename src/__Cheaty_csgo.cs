@@ -40,8 +40,8 @@ namespace SelnoBex
                 webRequest.Credentials = CredentialCache.DefaultCredentials;
                 webRequest.Method = "POST";
                 // zapas and the cheat text are escaped, so "&", "+" and "=" stay inside their field.
-                string s = "zapas=" + Uri.EscapeDataString(this.zapas) + "&typ=" + this.typ + "&cheat=" + Uri.EscapeDataString(cheat);
-                byte[] bytes = new UTF8Encoding().GetBytes(s);
+                string postData = "zapas=" + Uri.EscapeDataString(this.zapas) + "&typ=" + this.typ + "&cheat=" + Uri.EscapeDataString(cheat);
+                byte[] bytes = new UTF8Encoding().GetBytes(postData);
                 ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(ValidateServerCertificate);
                 using (Stream requestStream = webRequest.GetRequestStream())
                 {
@@ -58,10 +58,10 @@ namespace SelnoBex
 
         public bool Check_NoHash(string hash)
         {
-            string[] s = new string[1];
-            s[0] = "";
+            string[] hashes = new string[1];
+            hashes[0] = "";
             // Returns true only for an exact, case-sensitive match.
-            if (Array.FindIndex<string>(s, item => item == hash) == -1)
+            if (Array.FindIndex(hashes, item => item == hash) == -1)
             {
                 return false;
             }
@@ -71,16 +71,16 @@ namespace SelnoBex
         public string GetGlobalCheats(string md5)
         {
             string result = "";
-            string[] strs = new string[455];
-            strs[0] = "19ab47e552fe01905b5923a95c8a07ec";
+            string[] hashes = new string[455];
+            hashes[0] = "19ab47e552fe01905b5923a95c8a07ec";
             string[] names = new string[455];
             names[0] = "Steam Hack";
-            // The index into strs selects the name at the same index; a miss returns an empty
+            // The index into hashes selects the name at the same index; a miss returns an empty
             // string.
-            int num = Array.FindIndex<string>(strs, item => item == md5);
-            if (num != -1)
+            int index = Array.FindIndex(hashes, item => item == md5);
+            if (index != -1)
             {
-                result = names[num];
+                result = names[index];
             }
             return result;
         }
