@@ -691,13 +691,13 @@ namespace SelnoBex
             // would otherwise match the first entry.
             if (String.IsNullOrEmpty(name)) return "";
 
-            String[] hashgl = new String[3] {
+            String[] hashawp = new String[3] {
             "0241dbb5a93c8694d21fb9980af17d8c",
             "2bbf4fbaad879569af65795c44355e49",
             "825650836438190a86e2fd69f52f71ec"};
             // The comparison is ordinal and case-sensitive, so name must be lowercase hex like the
             // entries. Uppercase input never matches.
-            String find = Array.Find(hashgl, element => element.StartsWith(name, StringComparison.Ordinal));
+            String find = Array.Find(hashawp, element => element.StartsWith(name, StringComparison.Ordinal));
             if (!String.IsNullOrEmpty(find)) return find;
 
             return "";
@@ -790,9 +790,9 @@ namespace SelnoBex
         {
             if (String.IsNullOrEmpty(name)) return "";
 
-            String[] hashgl = new String[1] {
+            String[] hashfw = new String[1] {
             "8554a6359465aa1276f341ab80165524"};
-            String find = Array.Find(hashgl, element => element.StartsWith(name, StringComparison.Ordinal));
+            String find = Array.Find(hashfw, element => element.StartsWith(name, StringComparison.Ordinal));
             if (!String.IsNullOrEmpty(find)) return find;
 
             return "";
